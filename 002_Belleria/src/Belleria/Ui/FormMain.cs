@@ -171,15 +171,15 @@ namespace Belleria.Ui
             switch (comboBoxPosition.SelectedText)
             {
                 case "Arriba a la izquierda":
-                    return Belleria.Utilities.Interfaces.PositionEnum.TOP_LEFT;
+                    return Belleria.Utilities.Interfaces.PositionEnum.TopLeft;
                 case "Arriba a la derecha":
-                    return Belleria.Utilities.Interfaces.PositionEnum.TOP_RIGHT;
+                    return Belleria.Utilities.Interfaces.PositionEnum.TopRight;
                 case "Abajo a la izquierda":
-                    return Belleria.Utilities.Interfaces.PositionEnum.BOTTOM_LEFT;
+                    return Belleria.Utilities.Interfaces.PositionEnum.BottomLeft;
                 case "Abajo a la derecha":
-                    return Belleria.Utilities.Interfaces.PositionEnum.BOTTOM_RIGHT;
+                    return Belleria.Utilities.Interfaces.PositionEnum.BottomRight;
                 default:
-                    return Belleria.Utilities.Interfaces.PositionEnum.BOTTOM_LEFT;
+                    return Belleria.Utilities.Interfaces.PositionEnum.BottomLeft;
             }
         }
         #endregion
