@@ -743,6 +743,7 @@ namespace Belleria.Ui
             this.comboBoxTipoDocumento.Size = new System.Drawing.Size(222, 29);
             this.comboBoxTipoDocumento.TabIndex = 15;
             this.comboBoxTipoDocumento.UseSelectable = true;
+            this.comboBoxTipoDocumento.SelectedIndexChanged += new System.EventHandler(this.comboBoxTipoDocumento_SelectedIndexChanged);
             // 
             // comboBoxPaginas
             // 

@@ -392,15 +392,15 @@ namespace Belleria.Ui
         //Seleccion del tipo de documento
         private void comboBoxTipoDocumento_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (comboBoxPaginas.SelectedIndex != -1)
+            if (comboBoxTipoDocumento.SelectedIndex != -1)
             {
-                if (comboBoxPaginas.SelectedIndex == 0)
+                if (comboBoxTipoDocumento.SelectedIndex == 0)
                 {
                     cmdLocalizar.Enabled = true;
                 }
                 else
                 {
-                    switch (comboBoxPaginas.SelectedItem.ToString())
+                    switch (comboBoxTipoDocumento.SelectedItem.ToString())
                     {
                         case "Nota poder":                            
                             posicionX = 20;
