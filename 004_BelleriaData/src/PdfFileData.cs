@@ -105,30 +105,36 @@ namespace Fd.Data
         private void FirmarRevision(string origen, string destino, X509Certificate2 certificado, ICollection<Org.BouncyCastle.X509.X509Certificate> cadena, DigitalSign digitalSign, MetaData metadata, int posicionX, int posicionY, int pagina, ITsaClient tsa)
         {
             PdfReader reader = new PdfReader(origen);
-            using (FileStream salida = new FileStream(destino, FileMode.Create, FileAccess.Write))
+            try
             {
-                PdfStamper stamper = PdfStamper.CreateSignature(reader, salida, '\0', null, true);
-                System.util.NullValueDictionary<string, string> info = new System.util.NullValueDictionary<string, string>();
-                foreach (DictionaryEntry entrada in metadata.Info)
-                    info[entrada.Key.ToString()] = entrada.Value == null ? "" : entrada.Value.ToString();
-                stamper.MoreInfo = info;
-
-                PdfSignatureAppearance sap = stamper.SignatureAppearance;
-                sap.Reason = digitalSign.Reason;
-                sap.Contact = digitalSign.Contact;
-                sap.Location = digitalSign.Location;
-                if (pagina > 0)
+                using (FileStream salida = new FileStream(destino, FileMode.Create, FileAccess.Write))
                 {
-                    // posicionX and posicionY place the box's top-left corner, in percent of the
-                    // page measured from the left and from the top.
-                    Rectangle hoja = reader.GetPageSize(pagina);
-                    float izquierda = hoja.Left + hoja.Width * posicionX / 100f;
-                    float arriba = hoja.Top - hoja.Height * posicionY / 100f;
-                    sap.SetVisibleSignature(new Rectangle(izquierda, arriba - AltoFirma, izquierda + AnchoFirma, arriba), pagina, null);
+                    PdfStamper stamper = PdfStamper.CreateSignature(reader, salida, '\0', null, true);
+                    System.util.NullValueDictionary<string, string> info = new System.util.NullValueDictionary<string, string>();
+                    foreach (DictionaryEntry entrada in metadata.Info)
+                        info[entrada.Key.ToString()] = entrada.Value == null ? "" : entrada.Value.ToString();
+                    stamper.MoreInfo = info;
+
+                    PdfSignatureAppearance sap = stamper.SignatureAppearance;
+                    sap.Reason = digitalSign.Reason;
+                    sap.Contact = digitalSign.Contact;
+                    sap.Location = digitalSign.Location;
+                    if (pagina > 0)
+                    {
+                        // posicionX and posicionY place the box's top-left corner, in percent of
+                        // the page measured from the left and from the top.
+                        Rectangle hoja = reader.GetPageSize(pagina);
+                        float izquierda = hoja.Left + hoja.Width * posicionX / 100f;
+                        float arriba = hoja.Top - hoja.Height * posicionY / 100f;
+                        sap.SetVisibleSignature(new Rectangle(izquierda, arriba - AltoFirma, izquierda + AnchoFirma, arriba), pagina, null);
+                    }
+                    MakeSignature.SignDetached(sap, new X509Certificate2Signature(certificado, "SHA-256"), cadena, null, null, tsa, 0, CryptoStandard.Cms);
                 }
-                MakeSignature.SignDetached(sap, new X509Certificate2Signature(certificado, "SHA-256"), cadena, null, null, tsa, 0, CryptoStandard.Cms);
             }
-            reader.Close();
+            finally
+            {
+                reader.Close();
+            }
         }
 
         /// <summary>
