@@ -13,19 +13,10 @@ namespace Fd.Data
         public List<DigitalCertificate> GetAllDigitalCertificates()
         {
             List<DigitalCertificate> certificados = new List<DigitalCertificate>();
-            X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
-            store.Open(OpenFlags.ReadOnly);
-            try
+            foreach (X509Certificate2 cert in Almacen())
             {
-                foreach (X509Certificate2 cert in store.Certificates)
-                {
-                    if (cert.HasPrivateKey)
-                        certificados.Add(new DigitalCertificate(cert.SerialNumber, cert.Subject));
-                }
-            }
-            finally
-            {
-                store.Close();
+                if (cert.HasPrivateKey)
+                    certificados.Add(new DigitalCertificate(cert.SerialNumber, cert.Subject));
             }
             return certificados;
         }
@@ -35,12 +26,20 @@ namespace Fd.Data
         /// </summary>
         internal static X509Certificate2 FindBySerial(string serialNumber)
         {
+            X509Certificate2Collection encontrados = Almacen().Find(X509FindType.FindBySerialNumber, serialNumber, false);
+            return encontrados.Count > 0 ? encontrados[0] : null;
+        }
+
+        /// <summary>
+        /// The certificates of the current user's personal store, read and closed.
+        /// </summary>
+        private static X509Certificate2Collection Almacen()
+        {
             X509Store store = new X509Store(StoreName.My, StoreLocation.CurrentUser);
             store.Open(OpenFlags.ReadOnly);
             try
             {
-                X509Certificate2Collection encontrados = store.Certificates.Find(X509FindType.FindBySerialNumber, serialNumber, false);
-                return encontrados.Count > 0 ? encontrados[0] : null;
+                return new X509Certificate2Collection(store.Certificates);
             }
             finally
             {
