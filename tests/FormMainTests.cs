@@ -1,3 +1,4 @@
+using System.IO;
 using System.Security.Cryptography.X509Certificates;
 using System.Windows.Forms;
 using Xunit;
@@ -20,6 +21,15 @@ namespace Belleria.Tests
                 Assert.Equal("Juan Autor", Prueba.Campo<TextBox>(form, "authorBox").Text);
                 Assert.Equal("Nota de prueba", Prueba.Campo<TextBox>(form, "titleBox").Text);
             }
+        }
+
+        [Fact]
+        public void LoadCreatesTheProfileFileWhenOnlyItsFolderIsLeft()
+        {
+            Prueba.Abrir().Dispose();
+            File.Delete(Path.Combine(Prueba.Carpeta, "Firmar", "Xml", "EditarDocumento.xml"));
+            using (Form form = Prueba.Abrir())
+                Assert.Equal("(Nuevo Perfil)", Prueba.Campo<ComboBox>(form, "comboPerfil").Text);
         }
 
         [Fact]

@@ -21,14 +21,15 @@ namespace Belleria.Tests
         }
 
         /// <summary>
-        /// Drags FormLocation's signature box by (dx, dy) through its mouse handlers.
+        /// Drags FormLocation's signature box, or the given picture, by (dx, dy) through its mouse
+        /// handlers.
         /// </summary>
-        static void Arrastrar(Form location, int dx, int dy)
+        static void Arrastrar(Form location, int dx, int dy, string control = "pic2")
         {
-            foreach (string paso in new[] { "pic2_MouseDown", "pic2_MouseMove", "pic2_MouseUp" })
+            foreach (string paso in new[] { control + "_MouseDown", control + "_MouseMove", control + "_MouseUp" })
             {
-                int x = paso == "pic2_MouseDown" ? 5 : 5 + dx;
-                int y = paso == "pic2_MouseDown" ? 5 : 5 + dy;
+                int x = paso.EndsWith("Down") ? 5 : 5 + dx;
+                int y = paso.EndsWith("Down") ? 5 : 5 + dy;
                 location.GetType().GetMethod(paso, BindingFlags.NonPublic | BindingFlags.Instance)
                     .Invoke(location, new object[] { location, new MouseEventArgs(MouseButtons.Left, 1, x, y, 0) });
             }
@@ -57,9 +58,11 @@ namespace Belleria.Tests
             using (Form form = Prueba.Abrir())
             {
                 Prueba.Campo<TextBox>(form, "inputBox").Text = Prueba.Pdf(1);
+                Image vista = null;
                 Prueba.Responder(DialogResult.OK, location =>
                 {
                     Assert.Equal(new Size(595, 842), Image.FromFile(Imagen).Size);
+                    vista = Prueba.Campo<PictureBox>(location, "pictureBox1").Image;
                     PictureBox caja = Prueba.Campo<PictureBox>(location, "pic2");
                     Arrastrar(location, 105 - caja.Left, 148 - caja.Top);
                 });
@@ -67,6 +70,8 @@ namespace Belleria.Tests
 
                 Assert.Equal(50, Prueba.Campo<int>(form, "posicionX"));
                 Assert.Equal(148 * 100 / 297, Prueba.Campo<int>(form, "posicionY"));
+                // Closing released the preview image, and with it the page file.
+                Assert.Throws<ArgumentException>(() => vista.Width);
             }
         }
 
@@ -90,6 +95,16 @@ namespace Belleria.Tests
             Assert.Equal(antes, caja.Left);
             Arrastrar(location, 99 - caja.Left, 0);
             Assert.Equal(33, location.getPorcX());
+
+            // Zoomed, the image pans but its edges stop at the panel's own edges, and the box
+            // position stays the box's.
+            PictureBox imagen = Prueba.Campo<PictureBox>(location, "pictureBox1");
+            Prueba.Campo<TrackBar>(location, "trackBar1").Value = 1;
+            Arrastrar(location, 50, 50, "pictureBox1");
+            Assert.Equal(new Point(0, 0), imagen.Location);
+            Assert.Equal(new Point(caja.Left, caja.Top), new Point(location.getCoordX(), location.getCoordY()));
+            Arrastrar(location, -1000, 0, "pictureBox1");
+            Assert.Equal(panel.Width - imagen.Width, imagen.Left);
             location.Dispose();
         }
     }

@@ -18,6 +18,14 @@ namespace Belleria.Tests
             return File.ReadAllText(Path.Combine(Prueba.Carpeta, "Firmar", "Xml", "EditarDocumento.xml"));
         }
 
+        /// <summary>
+        /// Writes the store back unchanged, which fails while a reader still holds it.
+        /// </summary>
+        static void Reescribir()
+        {
+            File.WriteAllText(Path.Combine(Prueba.Carpeta, "Firmar", "Xml", "EditarDocumento.xml"), Almacen());
+        }
+
         static void Completar(Form form, string razon, string contacto, string ubicacion)
         {
             Prueba.Campo<TextBox>(form, "Reasontext").Text = razon;
@@ -56,12 +64,19 @@ namespace Belleria.Tests
                 Assert.Equal("Villa Ejemplo", Prueba.Campo<TextBox>(form, "Locationtext").Text);
                 Assert.Equal("Ana Prueba", Prueba.Campo<ComboBox>(form, "comboBoxCertificates").Text);
 
+                Prueba.Responder(DialogResult.No);
+                Prueba.Clic(form, "btnGuardar");
+                Reescribir();
+                Elegir(form, "Mesa de entradas");
                 Prueba.Campo<TextBox>(form, "Reasontext").Text = "Conformidad";
                 Prueba.Responder(DialogResult.Yes);
                 Prueba.Clic(form, "btnGuardar");
                 Assert.Contains("Conformidad", Almacen());
 
                 Elegir(form, "Mesa de entradas");
+                Prueba.Responder(DialogResult.No);
+                Prueba.Clic(form, "btnBorrar");
+                Reescribir();
                 Prueba.Responder(DialogResult.Yes);
                 Prueba.Clic(form, "btnBorrar");
                 Assert.False(Listado(form, "Mesa de entradas"));

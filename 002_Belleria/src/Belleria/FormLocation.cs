@@ -148,9 +148,10 @@ namespace Belleria
         private bool abrirPDF(string archivo)
         {
             Boolean f = false;
+            System.IO.FileStream fs = null;
             try
             {
-                System.IO.FileStream fs = new System.IO.FileStream(archivo, System.IO.FileMode.Open);
+                fs = new System.IO.FileStream(archivo, System.IO.FileMode.Open);
 
                 iTextSharp.text.pdf.PdfReader pdfr = new iTextSharp.text.pdf.PdfReader(fs);
                 iTextSharp.text.Rectangle sz = pdfr.GetPageSizeWithRotation(1);
@@ -211,7 +212,7 @@ namespace Belleria
 
                 // The page image is prepared beforehand in TempFd under the user profile.
                 // Image.FromFile keeps that file open until the image is disposed, which is why
-                // FormClosing clears pictureBox1.Image first.
+                // FormClosing disposes pictureBox1.Image first.
                 Image image = Image.FromFile(Environment.GetEnvironmentVariable("USERPROFILE").ToString() + "/TempFd/Img_1.jpg");
 
                 pictureBox1.Image = image;
@@ -276,6 +277,8 @@ namespace Belleria
             }
             catch (Exception e)
             {
+                if (fs != null)
+                    fs.Close();
                 MessageBox.Show("El archivo esta en uso y no se puede tener acceso. \nCierre la aplicación que lo utiliza y vuelva a intentarlo otra vez.", "Archivo en uso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 f = true;
                 return f;
@@ -288,6 +291,7 @@ namespace Belleria
         /// </summary>
         private void FormLocation_FormClosing(object sender, FormClosingEventArgs e)
         {
+            pictureBox1.Image.Dispose();
             pictureBox1.Image = null;
             pictureBox1.Dispose();
             panel1.Dispose();
@@ -372,27 +376,27 @@ namespace Belleria
             Boolean MoverIzquierda = false;
             if (pressed)
             {
-                if (pictureBox1.Left + (e.X - X) > panel1.Left)
+                if (pictureBox1.Left + (e.X - X) > 0)
                 {
-                    pictureBox1.Left = panel1.Left;
+                    pictureBox1.Left = 0;
                     MoverIzquierda = true;
                 }
                 if (pictureBox1.Right + (e.X - X) < panel1.Size.Width)
                 {
                     MoverIzquierda = true;
-                    pictureBox1.Left = panel1.Left + panel1.Size.Width - pictureBox1.Width;
+                    pictureBox1.Left = panel1.Size.Width - pictureBox1.Width;
                 }
 
-                if (pictureBox1.Top + (e.Y - Y) > panel1.Top)
+                if (pictureBox1.Top + (e.Y - Y) > 0)
                 {
-                    pictureBox1.Top = panel1.Top;
+                    pictureBox1.Top = 0;
                     MoverArriba = true;
                 }
                 if (pictureBox1.Bottom + (e.Y - Y) < panel1.Bottom)
                     if (pictureBox1.Bottom + (e.Y - Y) < panel1.Size.Height)
                     {
                         MoverArriba = true;
-                        pictureBox1.Top = panel1.Top + panel1.Size.Height - pictureBox1.Height;
+                        pictureBox1.Top = panel1.Size.Height - pictureBox1.Height;
                     }
 
 
@@ -413,8 +417,8 @@ namespace Belleria
             pressed = false;
             X = e.Location.X;
             Y = e.Location.Y;
-            UbicacionX = pictureBox1.Left;
-            UbicacionY = pictureBox1.Top;
+            UbicacionX = pic2.Left;
+            UbicacionY = pic2.Top;
         }
 
         private int ReturnPicWidth()

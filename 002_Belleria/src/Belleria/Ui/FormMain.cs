@@ -83,26 +83,26 @@ namespace Belleria.Ui
                     if (!isExists)
                     {
                         Directory.CreateDirectory(path);
-
-                        // File.Create returns an open stream with no sharing, so it is closed
-                        // before the StreamWriter opens the same path. Otherwise the second open
-                        // would fail.
-                        FileStream nArchivo = File.Create(rutaPerfiles);
-                        nArchivo.Close();
-
-                        StringBuilder estructuraXml = new StringBuilder();
-
-                        // The empty <Editar> root is the first-run state. DataSet.ReadXml infers
-                        // no tables from it, which is why every reader checks ds.Tables.Count
-                        // before reading Rows[0].
-                        estructuraXml.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
-                        estructuraXml.AppendLine("<Editar>");
-                        estructuraXml.AppendLine("</Editar>");
-
-                        StreamWriter escribe = new System.IO.StreamWriter(rutaPerfiles);
-                        escribe.Write(estructuraXml.ToString());
-                        escribe.Close();
                     }
+
+                    // File.Create returns an open stream with no sharing, so it is closed
+                    // before the StreamWriter opens the same path. Otherwise the second open
+                    // would fail.
+                    FileStream nArchivo = File.Create(rutaPerfiles);
+                    nArchivo.Close();
+
+                    StringBuilder estructuraXml = new StringBuilder();
+
+                    // The empty <Editar> root is the first-run state. DataSet.ReadXml infers
+                    // no tables from it, which is why every reader checks ds.Tables.Count
+                    // before reading Rows[0].
+                    estructuraXml.AppendLine("<?xml version=\"1.0\" encoding=\"utf-8\"?>");
+                    estructuraXml.AppendLine("<Editar>");
+                    estructuraXml.AppendLine("</Editar>");
+
+                    StreamWriter escribe = new System.IO.StreamWriter(rutaPerfiles);
+                    escribe.Write(estructuraXml.ToString());
+                    escribe.Close();
                 }
             }
             catch (Exception ex)
@@ -211,6 +211,7 @@ namespace Belleria.Ui
             if (!Belleria.Business.FactoryBusiness.GetPdfFileBusiness().Sign(Input, Output, UserCertificate, DigitalSign, MetaData, DebugBox, posicionX, posicionY, Paginas, chkTimeStamp.Checked))
             {
                 textBoxResult.Text = DebugBox.Text;
+                File.Delete(Output);
                 return;
             }
             else
@@ -363,7 +364,6 @@ namespace Belleria.Ui
         #region SUPPORT METHODS
         private void updatedSignedUiControls(bool state)
         {
-            state = false;
             checkBoxSignatureVisible.Checked = !state;
             checkBoxSignatureVisible.Enabled = !state;
             labelNews.Visible = state;
@@ -605,6 +605,7 @@ namespace Belleria.Ui
                     leerXml.XmlResolver = null;
                     System.Data.DataSet ds = new DataSet();
                     ds.ReadXml(leerXml);
+                    leerXml.Close();
 
                     // The store is read before asking, so a "No" answer writes nothing.
                     DialogResult confirmat = MetroFramework.MetroMessageBox.Show(this, "¿Desea modificar el perfil existente?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
@@ -623,7 +624,6 @@ namespace Belleria.Ui
                                 }
                                 else
                                     usuario2 = null;
-                                leerXml.Close();
 
                                 if (usuario2 != null)
                                 {
@@ -763,6 +763,7 @@ namespace Belleria.Ui
                     leerXml.XmlResolver = null;
                     System.Data.DataSet ds = new DataSet();
                     ds.ReadXml(leerXml);                    
+                    leerXml.Close();
 
                     DialogResult si = MetroFramework.MetroMessageBox.Show(this, "¿Desea eliminar el perfil existente ?", "Confirmación", MessageBoxButtons.YesNo, MessageBoxIcon.Information);
 
@@ -783,7 +784,6 @@ namespace Belleria.Ui
 	                    }                                                            
                         
                         string listaSerealizada = jssv.Serialize(_listaPerfiles);
-                        leerXml.Close();
                         AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
                         cargarComboPerfiles();
                     }
