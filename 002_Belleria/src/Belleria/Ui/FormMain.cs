@@ -37,11 +37,11 @@ namespace Belleria.Ui
         /// </summary>
         List<Belleria.Utilities.Entities.Perfil> _listaPerfiles = new List<Utilities.Entities.Perfil>();
         /// <summary>
-        /// Probadora becomes true once a saved profile is chosen, and NumeroCertificado holds that
+        /// PerfilElegido becomes true once a saved profile is chosen, and NumeroCertificado holds that
         /// profile's serial. Together they let the certificate handler tell a profile-driven change
         /// from a manual one.
         /// </summary>
-        Boolean Probadora = false;
+        Boolean PerfilElegido = false;
         string NumeroCertificado;
         //Controlar los campos necesarios para avanzar a la siguiente pestaña
         bool formComplete1 = false;
@@ -240,12 +240,12 @@ namespace Belleria.Ui
         /// Clears the profile fields and returns comboPerfil to index 0, "(Nuevo Perfil)", when the
         /// certificate changes. The fields are kept only after a saved profile was chosen and the
         /// new serial equals that profile's serial, which is the change
-        /// comboPerfil_SelectedIndexChanged makes itself. Probadora is never set back to false
+        /// comboPerfil_SelectedIndexChanged makes itself. PerfilElegido is never set back to false
         /// here, so after the first profile pick only the serial comparison decides.
         /// </summary>
         private void comboBoxCertificate_SelectedIndexChanged(object sender, EventArgs e)
         {
-            if (Probadora == false)
+            if (PerfilElegido == false)
             {
                 Reasontext.Text = string.Empty;
                 Locationtext.Text = string.Empty;
@@ -254,7 +254,7 @@ namespace Belleria.Ui
             }
             else
             {
-                if (Probadora == true && comboBoxCertificates.SelectedValue.ToString() != NumeroCertificado.ToString())
+                if (PerfilElegido == true && comboBoxCertificates.SelectedValue.ToString() != NumeroCertificado.ToString())
                 {
                     Reasontext.Text = string.Empty;
                     Locationtext.Text = string.Empty;
@@ -300,7 +300,7 @@ namespace Belleria.Ui
             }
             else
             {
-                // Binding fires comboBoxCertificate_SelectedIndexChanged. With Probadora still
+                // Binding fires comboBoxCertificate_SelectedIndexChanged. With PerfilElegido still
                 // false that handler only clears fields, so it does not depend on ValueMember
                 // being set yet.
                 comboBoxCertificates.DataSource = certificates;
@@ -733,10 +733,10 @@ namespace Belleria.Ui
                 Reasontext.Text = mostrar.razon;
                 Locationtext.Text = mostrar.ubicacion;
                 Contacttext.Text = mostrar.contacto;
-                // Probadora and NumeroCertificado are set before SelectedValue changes. The
+                // PerfilElegido and NumeroCertificado are set before SelectedValue changes. The
                 // certificate handler fires on that change, sees the profile's own serial, and
                 // keeps the fields just filled in.
-                Probadora = true;
+                PerfilElegido = true;
                 NumeroCertificado = mostrar.serialNumber;
                 comboBoxCertificates.SelectedValue = mostrar.serialNumber;
             }
