@@ -551,7 +551,7 @@ namespace Belleria.Ui
                             System.Data.DataSet ds = new DataSet();
                             ds.ReadXml(leerXml);
 
-                            List<Belleria.Utilities.Entities.Perfil> usuario2;
+                            List<Belleria.Utilities.Entities.Perfil> perfiles;
                             // A store holding only the empty <Editar> root yields no tables, so
                             // Rows[0] must not be read. In that case the new profile starts a
                             // fresh list.
@@ -561,13 +561,13 @@ namespace Belleria.Ui
                                 // <Perfiles><listaSerializada>json</listaSerializada></Perfiles>.
                                 // DataSet infers a table "Perfiles" with one column, so
                                 // Tables[0].Rows[0][0] is the whole JSON list.
-                                usuario2 = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
+                                perfiles = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
                             }
                             else
-                                usuario2 = new List<Belleria.Utilities.Entities.Perfil>();
+                                perfiles = new List<Belleria.Utilities.Entities.Perfil>();
                             leerXml.Close();
 
-                            if (!(usuario2.Count < 0))
+                            if (!(perfiles.Count < 0))
                             {
                                 // Names are not checked for duplicates. With two equal names, edit
                                 // and delete act on the first match only.
@@ -578,10 +578,10 @@ namespace Belleria.Ui
                                 agrega.contacto = Contacttext.Text;
                                 agrega.ubicacion = Locationtext.Text;
                                 agrega.nombrePerfil = frmPerfiles.RetornarNombrePerfil();
-                                usuario2.Add(agrega);
+                                perfiles.Add(agrega);
                             }
 
-                            string listaSerealizada = jss.Serialize(usuario2);
+                            string listaSerealizada = jss.Serialize(perfiles);
                             AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
                         }
                         else
@@ -617,17 +617,17 @@ namespace Belleria.Ui
                             if ((Reasontext.Text.Trim() != "") && (Contacttext.Text.Trim() != "") && (Locationtext.Text.Trim() != ""))
                             {
                                 Belleria.Utilities.Entities.Perfil seleccionado = (Belleria.Utilities.Entities.Perfil)comboPerfil.SelectedItem;
-                                List<Belleria.Utilities.Entities.Perfil> usuario2 = new List<Utilities.Entities.Perfil>();
+                                List<Belleria.Utilities.Entities.Perfil> perfiles = new List<Utilities.Entities.Perfil>();
                                 if (ds.Tables[0].Rows[0][0].ToString() != null)
                                 {
-                                    usuario2 = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
+                                    perfiles = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
                                 }
                                 else
-                                    usuario2 = null;
+                                    perfiles = null;
 
-                                if (usuario2 != null)
+                                if (perfiles != null)
                                 {
-                                    foreach (Belleria.Utilities.Entities.Perfil buscar in usuario2)
+                                    foreach (Belleria.Utilities.Entities.Perfil buscar in perfiles)
                                     {
                                         // Profiles are matched by nombrePerfil. The name itself is
                                         // never changed by an edit.
@@ -644,7 +644,7 @@ namespace Belleria.Ui
                                     }
                                 }
 
-                                string listaSerealizada = jss.Serialize(usuario2);
+                                string listaSerealizada = jss.Serialize(perfiles);
                                 AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
                             }
                             else
@@ -680,38 +680,38 @@ namespace Belleria.Ui
 
             comboPerfil.DataSource = null;
 
-            List<Belleria.Utilities.Entities.Perfil> usuario2 = new List<Belleria.Utilities.Entities.Perfil>();
+            List<Belleria.Utilities.Entities.Perfil> perfiles = new List<Belleria.Utilities.Entities.Perfil>();
 
             if (ds.Tables.Count > 0)
             {
                 // Saves always add a profile and deletes keep "(Nuevo Perfil)", so every list
-                // written by this form has at least one entry for usuario2[0] to read.
-                usuario2 = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
+                // written by this form has at least one entry for perfiles[0] to read.
+                perfiles = jss.Deserialize<List<Belleria.Utilities.Entities.Perfil>>(ds.Tables[0].Rows[0][0].ToString());
             }
             else
-                usuario2 = null;
+                perfiles = null;
 
             //En caso que la lista este vacia, agregar perfil por defecto
-            if (usuario2==null || usuario2[0].nombrePerfil!= "(Nuevo Perfil)")
+            if (perfiles==null || perfiles[0].nombrePerfil!= "(Nuevo Perfil)")
             {
-                if (usuario2 == null)
-                    usuario2 = new List<Belleria.Utilities.Entities.Perfil>();
+                if (perfiles == null)
+                    perfiles = new List<Belleria.Utilities.Entities.Perfil>();
 
                 // Inserted at index 0 only if absent, so a stored "(Nuevo Perfil)" that is not
                 // first is not duplicated. comboBoxCertificate_SelectedIndexChanged relies on
                 // index 0 being this entry.
-                if (!usuario2.Exists(x => x.nombrePerfil == "(Nuevo Perfil)"))
-                    usuario2.Insert(0, new Belleria.Utilities.Entities.Perfil("(Nuevo Perfil)"));
+                if (!perfiles.Exists(x => x.nombrePerfil == "(Nuevo Perfil)"))
+                    perfiles.Insert(0, new Belleria.Utilities.Entities.Perfil("(Nuevo Perfil)"));
             }
 
             // _listaPerfiles is the same list instance that is bound to comboPerfil, so
             // btnBorrar_Click removes from the bound list directly and then writes that list,
             // including "(Nuevo Perfil)", back to the file.
-            _listaPerfiles = usuario2;
+            _listaPerfiles = perfiles;
 
             leerXml.Close();            
             
-            comboPerfil.DataSource = usuario2;
+            comboPerfil.DataSource = perfiles;
             // Items show nombrePerfil; each SelectedItem is a Perfil, which the edit and delete
             // paths cast to.
             comboPerfil.DisplayMember = "nombrePerfil";   
