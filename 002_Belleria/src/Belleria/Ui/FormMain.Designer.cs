@@ -137,7 +137,7 @@ namespace Belleria.Ui
             this.btnTab1Next.Text = "Siguiente";
             this.btnTab1Next.ThemeAuthor = "Narwin";
             this.btnTab1Next.ThemeName = "MetroLite";
-            this.btnTab1Next.Click += new System.EventHandler(this.metroSetButton1_Click);
+            this.btnTab1Next.Click += new System.EventHandler(this.btnTab1Next_Click);
             // 
             // coleccionTab
             // 
@@ -164,7 +164,7 @@ namespace Belleria.Ui
             this.coleccionTab.ThemeAuthor = "Narwin";
             this.coleccionTab.ThemeName = "MetroLite";
             this.coleccionTab.UseAnimation = true;
-            this.coleccionTab.SelectedIndexChanged += new System.EventHandler(this.tabControl1_Selecting);
+            this.coleccionTab.SelectedIndexChanged += new System.EventHandler(this.coleccionTab_SelectedIndexChanged);
             this.coleccionTab.KeyDown += new System.Windows.Forms.KeyEventHandler(this.coleccionTab_KeyDown);
             // 
             // tabDocumento

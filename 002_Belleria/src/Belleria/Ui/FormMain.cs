@@ -153,8 +153,9 @@ namespace Belleria.Ui
                 textBoxResult.AppendText("Error, no se encuentran certificados instalados en el sistema." + Environment.NewLine);
                 textBoxResult.AppendText(Environment.NewLine);
                 textBoxResult.AppendText("Por favor, intente instalar certificados en el almacén de certificados de Windows y vuelva a ejecutar la aplicación." + Environment.NewLine);
-                // Set before SelectTab(4) so that tabControl1_Selecting, which runs on the change,
-                // keeps the summary tab. With the flag still false it would redirect to tab 0.
+                // Set before SelectTab(4) so that coleccionTab_SelectedIndexChanged, which runs on
+                // the change, keeps the summary tab. With the flag still false it would redirect to
+                // tab 0.
                 formCompleteTab4 = true;
                 coleccionTab.SelectTab(4);
                 // Must come after SelectTab(4), because the navigation handler re-enables the tab
@@ -906,7 +907,7 @@ namespace Belleria.Ui
         /// <summary>
         /// Tab 1 is unlocked only by a non-blank path. The file's existence is not checked here.
         /// </summary>
-        private void metroSetButton1_Click(object sender, EventArgs e)
+        private void btnTab1Next_Click(object sender, EventArgs e)
         {
             if (!String.IsNullOrEmpty(inputBox.Text.Trim()))           
             {
@@ -923,7 +924,7 @@ namespace Belleria.Ui
         /// clicking tab 3 lands on tab 1. SelectTab re-raises this handler only when the index
         /// changes, and the redirect targets are already allowed, so the second pass settles.
         /// </summary>
-        private void tabControl1_Selecting(object sender, EventArgs e)
+        private void coleccionTab_SelectedIndexChanged(object sender, EventArgs e)
         {
             //Finalizo el formulario
             if (formCompleteTab4)
