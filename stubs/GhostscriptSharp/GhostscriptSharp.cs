@@ -1,5 +1,5 @@
-// Stand-in for GhostscriptSharp, which no registry serves here: the members CreatPDF uses,
-// handing the rendering on to the ghostscript program (gs).
+// Stand-in for GhostscriptSharp, which no registry serves here: the members FormMain.CrearJPG
+// uses, handing the rendering on to the ghostscript program (gs).
 using System;
 using System.Diagnostics;
 using System.Drawing;

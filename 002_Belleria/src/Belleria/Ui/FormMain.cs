@@ -812,16 +812,16 @@ namespace Belleria.Ui
             rect = readerPDF.GetPageSize(1);
             int qualityX = Convert.ToInt32(rect.Width);
             int qualityY = Convert.ToInt32(rect.Height);
-            CreatPDF(NombreArchivo, "Image", GhostscriptSharp.Settings.GhostscriptDevices.jpeg, GhostscriptSharp.Settings.GhostscriptPageSizes.a2, qualityX, qualityY);
+            CrearJPG(NombreArchivo, "Image", GhostscriptSharp.Settings.GhostscriptDevices.jpeg, GhostscriptSharp.Settings.GhostscriptPageSizes.a2, qualityX, qualityY);
            
         }
 
-        private void CreatPDF(string Path, string p, GhostscriptSharp.Settings.GhostscriptDevices Devise, GhostscriptSharp.Settings.GhostscriptPageSizes PageFormat, int qualityX, int qualityY)
+        private void CrearJPG(string Path, string p, GhostscriptSharp.Settings.GhostscriptDevices Device, GhostscriptSharp.Settings.GhostscriptPageSizes PageFormat, int qualityX, int qualityY)
         {
             string Carpeta;
             
             GhostscriptSharp.GhostscriptSettings gs = new GhostscriptSharp.GhostscriptSettings();
-            gs.Device = Devise;
+            gs.Device = Device;
             GhostscriptSharp.Settings.GhostscriptPageSize phs = new GhostscriptSharp.Settings.GhostscriptPageSize();
             phs.Native = PageFormat;
             gs.Size = phs;
