@@ -587,12 +587,12 @@ namespace Belleria.Ui
                         }
                         else
                         {
-                            DialogResult si = MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados\n-Seleccionar su Certificado\n-Razón\n-Contacto\n-Ubicación", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados\n-Seleccionar su Certificado\n-Razón\n-Contacto\n-Ubicación", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }                       
                     }
                     else
                     {
-                        DialogResult si = MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }
                 }
 
@@ -650,12 +650,12 @@ namespace Belleria.Ui
                             }
                             else
                             {
-                                DialogResult si = MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                                MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                             }
                         }
                         catch (Exception ex)
                         {
-                            DialogResult si = MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                         }
                     }
                 }
@@ -665,7 +665,7 @@ namespace Belleria.Ui
             }
             catch (Exception ex)
             {
-                DialogResult si = MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MetroFramework.MetroMessageBox.Show(this, "Error al cargar el perfil, verificar que todos los campos esten cargados", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
@@ -791,12 +791,12 @@ namespace Belleria.Ui
                 }
                 else
                 {
-                    DialogResult si = MetroFramework.MetroMessageBox.Show(this, "No se puede eliminar el perfil", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    MetroFramework.MetroMessageBox.Show(this, "No se puede eliminar el perfil", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 }
             }
             catch (Exception ex)
             {
-                DialogResult si = MetroFramework.MetroMessageBox.Show(this, "No se puede eliminar el perfil", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                MetroFramework.MetroMessageBox.Show(this, "No se puede eliminar el perfil", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
         #endregion
