@@ -583,7 +583,7 @@ namespace Belleria.Ui
                             }
 
                             string listaSerealizada = jss.Serialize(perfiles);
-                            AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
+                            AgregarNodo(rutaPerfiles, listaSerealizada);
                         }
                         else
                         {
@@ -646,7 +646,7 @@ namespace Belleria.Ui
                                 }
 
                                 string listaSerealizada = jss.Serialize(perfiles);
-                                AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
+                                AgregarNodo(rutaPerfiles, listaSerealizada);
                             }
                             else
                             {
@@ -785,7 +785,7 @@ namespace Belleria.Ui
 	                    }                                                            
                         
                         string listaSerealizada = jssv.Serialize(_listaPerfiles);
-                        AgregarNodo(Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml\\EditarDocumento.xml", listaSerealizada);
+                        AgregarNodo(rutaPerfiles, listaSerealizada);
                         cargarComboPerfiles();
                     }
                 }
