@@ -78,9 +78,7 @@ namespace Belleria.Ui
                 if (!File.Exists(rutaPerfiles))
                 {
                     string path = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + "\\Firmar\\Xml";
-                    bool isExists = System.IO.Directory.Exists(path);
-
-                    if (!isExists)
+                    if (!System.IO.Directory.Exists(path))
                     {
                         Directory.CreateDirectory(path);
                     }
@@ -804,15 +802,14 @@ namespace Belleria.Ui
         #region PDF a JPG
         private void ConvertirPDFaJPG(string ruta)
         {
-            string NombreArchivo = ruta;         
-            PdfReader readerPDF = new PdfReader(NombreArchivo);            
+            PdfReader readerPDF = new PdfReader(ruta);
             
             iTextSharp.text.Rectangle rect;
             // PdfReader pages are numbered from 1. Only the first page is measured and rendered.
             rect = readerPDF.GetPageSize(1);
             int qualityX = Convert.ToInt32(rect.Width);
             int qualityY = Convert.ToInt32(rect.Height);
-            CrearJPG(NombreArchivo, "Image", GhostscriptSharp.Settings.GhostscriptDevices.jpeg, GhostscriptSharp.Settings.GhostscriptPageSizes.a2, qualityX, qualityY);
+            CrearJPG(ruta, "Image", GhostscriptSharp.Settings.GhostscriptDevices.jpeg, GhostscriptSharp.Settings.GhostscriptPageSizes.a2, qualityX, qualityY);
            
         }
 
