@@ -123,16 +123,12 @@ namespace Belleria
         /// </summary>
         public int getPorcX()
         {
-            int PanelWidth = pictureBox1.Size.Width;
-            int porc = ((pictureBox1.Left * -1) + pic2.Left) * 100 / PanelWidth;
-            return porc;
+            return ((pictureBox1.Left * -1) + pic2.Left) * 100 / pictureBox1.Size.Width;
         }
 
         public int getPorcY()
         {
-            int PanelHeight = pictureBox1.Size.Height;
-            int porc = ((pictureBox1.Top * -1) + pic2.Top) * 100 / PanelHeight;
-            return porc;
+            return ((pictureBox1.Top * -1) + pic2.Top) * 100 / pictureBox1.Size.Height;
         }
 
         private void cmdAceptar_Click(object sender, EventArgs e)
@@ -147,7 +143,6 @@ namespace Belleria
         /// </summary>
         private bool abrirPDF(string archivo)
         {
-            Boolean f = false;
             System.IO.FileStream fs = null;
             try
             {
@@ -273,15 +268,14 @@ namespace Belleria
                 PicReferenceHeight = pic2.Height;
                 RelacionGralAspecto = divisor;
 
-                return f;
+                return false;
             }
             catch (Exception e)
             {
                 if (fs != null)
                     fs.Close();
                 MessageBox.Show("El archivo esta en uso y no se puede tener acceso. \nCierre la aplicación que lo utiliza y vuelva a intentarlo otra vez.", "Archivo en uso", MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                f = true;
-                return f;
+                return true;
             }
         }
 
