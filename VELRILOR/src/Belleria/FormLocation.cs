@@ -151,7 +151,6 @@ namespace Belleria
                 iTextSharp.text.pdf.PdfReader pdfr = new iTextSharp.text.pdf.PdfReader(fs);
                 iTextSharp.text.Rectangle sz = pdfr.GetPageSizeWithRotation(1);
                 sz.Rotate();
-                Boolean Rotado = false;
                 ReferenceRectangulo = sz;
                 float W = sz.Width;
                 float H = sz.Height;
@@ -171,7 +170,6 @@ namespace Belleria
                 // page sizes from the height instead.
                 if (pdfr.GetPageRotation(1) == 0 && H < W)
                 {
-                    Rotado = true;
                     // Height over width in millimetres, stored as RelacionGralAspecto. For
                     // example, 420 x 297 gives 0.707, so panel1 becomes 420 x 296 px after
                     // truncation.
@@ -181,12 +179,10 @@ namespace Belleria
                 {
                     if (pdfr.GetPageRotation(1) == 0)
                     {
-                        Rotado = false;
                         divisor = WMM / HMM;
                     }
                     else
                     {
-                        Rotado = true;
                         divisor = HMM / WMM;
                     }
                 }
